@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
@@ -6,10 +8,10 @@ using System.Web.UI.WebControls;
 
 namespace ASP
 {
-    [System.Runtime.CompilerServices.CompilerGlobalScope]
     public partial class reportscaleupplanfreshwaste_pc_aspx : sbm.reportscaleupplanfreshwaste_pc, IRequiresSessionState, IHttpHandler
     {
         private const string PagePath = "~/reportscaleupplanfreshwaste_pc.aspx";
+        private const string PageInspectorTraceHelperType = "Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelper, Microsoft.VisualStudio.Web.PageInspector.Runtime, Version=12.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a";
 
         private static bool __initialized;
         private static object __fileDependencies;
@@ -213,6 +215,201 @@ namespace ASP
         private LiteralControl BuildBackupCaptionLiteral()
         {
             return new LiteralControl("<i class=\"mtext\">Backup</i>");
+        }
+
+        private HtmlAnchor BuildA48()
+        {
+            HtmlAnchor anchor = CreateMenuAnchor("A48", BuildBackupCaptionLiteral().Text);
+            A48 = anchor;
+            return anchor;
+        }
+
+        private LiteralControl BuildUserMenuEndLiteral()
+        {
+            return new LiteralControl("\r\n\t\t\t\t\t</div>\r\n\t\t</div>\r\n\t</div>\r\n");
+        }
+
+        private LiteralControl BuildLeftSideBarStartLiteral()
+        {
+            return new LiteralControl("\t<div class=\"left-side-bar\">\r\n\t\t");
+        }
+
+        private LiteralControl BuildSideBarMenuStartLiteral()
+        {
+            return new LiteralControl("<ul id=\"accordion-menu\">\r\n\t\t\t");
+        }
+
+        private LiteralControl BuildSideBarMenuItemSeparatorLiteral()
+        {
+            return new LiteralControl("\r\n\t\t\t");
+        }
+
+        private static HtmlGenericControl CreateSideBarMenuItem(string id)
+        {
+            HtmlGenericControl item = new HtmlGenericControl("li");
+            item.ID = id;
+            return item;
+        }
+
+        private HtmlGenericControl BuildDd91()
+        {
+            return dd91 = CreateSideBarMenuItem("dd91");
+        }
+
+        private HtmlGenericControl BuildDd92()
+        {
+            return dd92 = CreateSideBarMenuItem("dd92");
+        }
+
+        private HtmlGenericControl BuildLi45()
+        {
+            return Li45 = CreateSideBarMenuItem("Li45");
+        }
+
+        private HtmlGenericControl BuildLi1()
+        {
+            return Li1 = CreateSideBarMenuItem("Li1");
+        }
+
+        private HtmlGenericControl BuildDd1()
+        {
+            return dd1 = CreateSideBarMenuItem("dd1");
+        }
+
+        private HtmlGenericControl BuildDd2()
+        {
+            return dd2 = CreateSideBarMenuItem("dd2");
+        }
+
+        private HtmlGenericControl BuildDd3()
+        {
+            return dd3 = CreateSideBarMenuItem("dd3");
+        }
+
+        private HtmlGenericControl BuildDd4()
+        {
+            return dd4 = CreateSideBarMenuItem("dd4");
+        }
+
+        private HtmlGenericControl BuildDd5()
+        {
+            return dd5 = CreateSideBarMenuItem("dd5");
+        }
+
+        private HtmlGenericControl BuildDd6()
+        {
+            return dd6 = CreateSideBarMenuItem("dd6");
+        }
+
+        private HtmlGenericControl BuildDd7()
+        {
+            return dd7 = CreateSideBarMenuItem("dd7");
+        }
+
+        private HtmlGenericControl BuildDd8()
+        {
+            return dd8 = CreateSideBarMenuItem("dd8");
+        }
+
+        private HtmlGenericControl BuildDd9()
+        {
+            return dd9 = CreateSideBarMenuItem("dd9");
+        }
+
+        private HtmlGenericControl BuildDd10()
+        {
+            return dd10 = CreateSideBarMenuItem("dd10");
+        }
+
+        private HtmlGenericControl BuildDd11()
+        {
+            return dd11 = CreateSideBarMenuItem("dd11");
+        }
+
+        private HtmlGenericControl BuildDd12()
+        {
+            return dd12 = CreateSideBarMenuItem("dd12");
+        }
+
+        private HtmlGenericControl BuildLi4()
+        {
+            return Li4 = CreateSideBarMenuItem("Li4");
+        }
+
+        private LiteralControl BuildSideBarEndLiteral()
+        {
+            return new LiteralControl("\r\n\t\t</ul>\r\n\t</div>\r\n\t<div class=\"main-container\">\r\n\t\t<div class=\"pd-ltr-20\">\r\n\t\t\t<div class=\"card-box pd-20\">\r\n");
+        }
+
+        private LiteralControl BuildFilterTableStartLiteral()
+        {
+            return new LiteralControl("\t\t\t\t<table width=\"100%\">\r\n\t\t\t\t<tr>\r\n\t\t\t\t<td>");
+        }
+
+        private LiteralControl BuildULBCaptionLiteral()
+        {
+            return new LiteralControl("Select ULB</td>\r\n\t\t\t\t<td>");
+        }
+
+        private DropDownList BuildDdlULB()
+        {
+            DropDownList list = new DropDownList();
+            ddlULB = list;
+            list.ApplyStyleSheetSkin(this);
+            list.ID = "ddlULB";
+            return list;
+        }
+
+        private LiteralControl BuildFilterCellSeparatorLiteral()
+        {
+            return new LiteralControl("</td>\r\n\t\t\t\t<td>");
+        }
+
+        private Label BuildLblAllULB()
+        {
+            Label label = new Label();
+            lblAllULB = label;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lblAllULB";
+            label.Text = "All ULB";
+            return label;
+        }
+
+        private LiteralControl BuildAllULBSeparatorLiteral()
+        {
+            return new LiteralControl("&nbsp;");
+        }
+
+        private CheckBox BuildChkAllULB()
+        {
+            CheckBox box = new CheckBox();
+            chkAllULB = box;
+            box.ApplyStyleSheetSkin(this);
+            box.ID = "chkAllULB";
+            return box;
+        }
+
+        private LiteralControl BuildShowCellStartLiteral()
+        {
+            return new LiteralControl("</td>\r\n\t\t\t\t<td>\r\n\t\t\t\t<div>\r\n\t\t\t\t<center>\r\n\t\t\t\t");
+        }
+
+        private static MethodInfo __PageInspector_LoadHelper(string helperName)
+        {
+            Type helperType = Type.GetType(PageInspectorTraceHelperType, false);
+            if (helperType == null)
+            {
+                return null;
+            }
+            return helperType.GetMethod(helperName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+        }
+
+        private void __PageInspector_SetTraceData(object[] parameters)
+        {
+            if (__PageInspector_SetTraceDataMethod != null)
+            {
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
         }
     }
 }

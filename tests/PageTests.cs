@@ -1,0 +1,52 @@
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace sbm.Tests
+{
+    [Collection("site")]
+    public class PageTests
+    {
+        private static readonly string[] ColumnHeaders =
+        {
+            "Municipality", "Date", "Type of Vehicle", "Company/Make", "Registration No", "Capacity",
+            "Purchase Price>", "Purchase Date", "Receiver's Name", "Received Date", "Commissioning Date",
+            "Chasis No", "Engine No", "Date of onroad operation", "No. of Services as per Contract",
+            "No. of Services done", "ULB Incharge Name", "ULB Incharge Ph No"
+        };
+
+        private readonly SiteFixture site;
+
+        public PageTests(SiteFixture site)
+        {
+            this.site = site;
+        }
+
+        [Fact]
+        public async Task OpeningThePageShowsHeaderFiltersAndReportHeaderRow()
+        {
+            string page;
+            using (HttpClient client = site.CreateClient())
+            {
+                page = await client.GetStringAsync(SiteFixture.PagePath);
+            }
+
+            Assert.Contains("Logged in User:", page);
+            Assert.Contains("id=\"linkLogout\"", page);
+            Assert.Contains("<select name=\"ddlULB\" id=\"ddlULB\">", page);
+            Assert.Contains("id=\"chkAllULB\" type=\"checkbox\"", page);
+            Assert.Contains("id=\"btnShow\"", page);
+            Assert.Contains("id=\"btnExprotExcel\"", page);
+            string table = Regex.Match(page, "<table id=\"tableReport\".*?</table>", RegexOptions.Singleline).Value;
+            MatchCollection cells = Regex.Matches(table, "<td>(.*?)</td>");
+            string[] headers = new string[cells.Count];
+            for (int i = 0; i < cells.Count; i++)
+            {
+                headers[i] = WebUtility.HtmlDecode(cells[i].Groups[1].Value);
+            }
+            Assert.Equal(ColumnHeaders, headers);
+        }
+    }
+}
