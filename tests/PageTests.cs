@@ -1,6 +1,4 @@
-using System.Net;
 using System.Net.Http;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -9,7 +7,7 @@ namespace sbm.Tests
     [Collection("site")]
     public class PageTests
     {
-        private static readonly string[] ColumnHeaders =
+        public static readonly string[] ColumnHeaders =
         {
             "Municipality", "Date", "Type of Vehicle", "Company/Make", "Registration No", "Capacity",
             "Purchase Price>", "Purchase Date", "Receiver's Name", "Received Date", "Commissioning Date",
@@ -39,14 +37,7 @@ namespace sbm.Tests
             Assert.Contains("id=\"chkAllULB\" type=\"checkbox\"", page);
             Assert.Contains("id=\"btnShow\"", page);
             Assert.Contains("id=\"btnExprotExcel\"", page);
-            string table = Regex.Match(page, "<table id=\"tableReport\".*?</table>", RegexOptions.Singleline).Value;
-            MatchCollection cells = Regex.Matches(table, "<td>(.*?)</td>");
-            string[] headers = new string[cells.Count];
-            for (int i = 0; i < cells.Count; i++)
-            {
-                headers[i] = WebUtility.HtmlDecode(cells[i].Groups[1].Value);
-            }
-            Assert.Equal(ColumnHeaders, headers);
+            Assert.Equal(new[] { ColumnHeaders }, Forms.ReportRows(page));
         }
     }
 }

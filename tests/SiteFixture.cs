@@ -50,7 +50,7 @@ namespace sbm.Tests
             server.WaitForExit(20000);
         }
 
-        private static string FindRoot()
+        public static string FindRoot()
         {
             DirectoryInfo folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(folder.FullName, "serve.sh")))
