@@ -13,7 +13,7 @@ namespace sbm.Tests
         {
             string page = await client.GetStringAsync(path);
             Dictionary<string, string> form = new Dictionary<string, string>();
-            foreach (Match hidden in Regex.Matches(page, "<input type=\"hidden\" name=\"(__\\w+)\" id=\"\\w+\" value=\"([^\"]*)\""))
+            foreach (Match hidden in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]+)\"(?: id=\"[^\"]*\")? value=\"([^\"]*)\""))
             {
                 form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
             }

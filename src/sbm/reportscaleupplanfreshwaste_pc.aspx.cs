@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Npgsql;
@@ -22,6 +23,7 @@ namespace sbm
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            lblUser.Text = User.Identity.Name;
             if (!IsPostBack)
             {
                 BindULBs();
@@ -30,6 +32,9 @@ namespace sbm
 
         protected void linkLogout_Click(object sender, EventArgs e)
         {
+            FormsAuthentication.SignOut();
+            Session.Abandon();
+            FormsAuthentication.RedirectToLoginPage();
         }
 
         protected void btnShow_Click(object sender, EventArgs e)
