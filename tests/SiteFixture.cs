@@ -18,19 +18,16 @@ namespace sbm.Tests
 
         public SiteFixture()
         {
-            Root = FindRoot();
             int port = FreePort();
             BaseAddress = new Uri("http://127.0.0.1:" + port);
             ProcessStartInfo start = new ProcessStartInfo("bash", "serve.sh");
-            start.WorkingDirectory = Root;
+            start.WorkingDirectory = FindRoot();
             start.UseShellExecute = false;
             start.EnvironmentVariables["PORT"] = port.ToString();
             start.EnvironmentVariables["FASTCGI_PORT"] = FreePort().ToString();
             server = Process.Start(start);
             WaitUntilServing();
         }
-
-        public string Root { get; }
 
         public Uri BaseAddress { get; }
 
