@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Xunit;
@@ -38,6 +41,28 @@ namespace sbm.Tests
             Assert.Contains("id=\"btnShow\"", page);
             Assert.Contains("id=\"btnExprotExcel\"", page);
             Assert.Equal(new[] { ColumnHeaders }, Forms.ReportRows(page));
+        }
+
+        [Fact]
+        public async Task TheSiteStartsFromAFolderWhoseNameHasASpace()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string root = Path.Combine(folder, "sbm site");
+            Directory.CreateDirectory(folder);
+            Process.Start("ln", "-s \"" + SiteFixture.FindRoot() + "\" \"" + root + "\"").WaitForExit();
+            try
+            {
+                using (SiteFixture spaced = new SiteFixture(root))
+                using (HttpClient client = spaced.CreateClient())
+                {
+                    Assert.Equal(new[] { ColumnHeaders }, Forms.ReportRows(await client.GetStringAsync(SiteFixture.PagePath)));
+                }
+            }
+            finally
+            {
+                Process.Start("rm", "\"" + root + "\"").WaitForExit();
+                Directory.Delete(folder);
+            }
         }
     }
 }

@@ -16,12 +16,16 @@ namespace sbm.Tests
 
         private readonly Process server;
 
-        public SiteFixture()
+        public SiteFixture() : this(FindRoot())
+        {
+        }
+
+        // Starts serve.sh by its path under root, as a user does from the checkout's folder.
+        internal SiteFixture(string root)
         {
             int port = FreePort();
             BaseAddress = new Uri("http://127.0.0.1:" + port);
-            ProcessStartInfo start = new ProcessStartInfo("bash", "serve.sh");
-            start.WorkingDirectory = FindRoot();
+            ProcessStartInfo start = new ProcessStartInfo("bash", "\"" + Path.Combine(root, "serve.sh") + "\"");
             start.UseShellExecute = false;
             start.EnvironmentVariables["PORT"] = port.ToString();
             start.EnvironmentVariables["FASTCGI_PORT"] = FreePort().ToString();

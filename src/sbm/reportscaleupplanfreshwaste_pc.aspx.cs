@@ -88,7 +88,7 @@ namespace sbm
             {
                 NpgsqlCommand command = new NpgsqlCommand(ScaleUpPlanQuery, connection);
                 command.Parameters.AddWithValue("allUlb", chkAllULB.Checked);
-                command.Parameters.AddWithValue("ulbId", chkAllULB.Checked ? 0 : int.Parse(ddlULB.SelectedValue));
+                command.Parameters.AddWithValue("ulbId", chkAllULB.Checked || ddlULB.SelectedIndex < 0 ? 0 : int.Parse(ddlULB.SelectedValue));
                 return LoadTable(command);
             }
         }
